@@ -287,8 +287,7 @@ namespace DotNetNotePad
 			int ColumnNumber = this.txtTextBox.SelectionStart - CharNumber;
 
 			toolStripStatusLabel2.Text = "时间: " + DateTime.Now.ToString("HH:mm:ss");
-			toolStripStatusLabel3.Text = "行: " + txtTextBox.GetLineFromCharIndex(
-				txtTextBox.Text.Length + 1) + " 列: " + ColumnNumber;
+			toolStripStatusLabel3.Text = "行: " + LineNumber + " 列: " + ColumnNumber;
 			toolStripStatusLabel5.Text = "字数: " + txtTextBox.Text.Length;
 		}
 
