@@ -10,7 +10,6 @@ namespace DotNetNotePad
 		static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new frmMain());
 		}
 	}
