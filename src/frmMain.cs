@@ -54,9 +54,9 @@ namespace DotNetNotePad
 		//保存按钮
 		private void 保存SToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// File.Exists is false for a null path, so a new untitled document lands in the
-			// warning branch. FileMode.Create truncates an existing file before writing.
-			if (File.Exists(filePath))
+			// A new untitled document has no path and lands in the warning branch. FileMode.Create
+			// creates the file, or truncates an existing one, before writing.
+			if (filePath != null)
 			{
 				//将文件写入filePath
 				FileStream fs = new FileStream(filePath, FileMode.Create);
@@ -93,7 +93,6 @@ namespace DotNetNotePad
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				StreamReader sr = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.Default);
-				filePath = openFileDialog1.FileName.ToString();
 				this.Text = "记事本 - " + openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf('\\') + 1) +
 					"[读取中]";
 
@@ -103,6 +102,9 @@ namespace DotNetNotePad
 				// Setting Text raises TextChanged, which sets IsTextChanged to true. The flag must
 				// be reset after this line, not before.
 				txtTextBox.Text = sr.ReadToEnd();
+				// Set only after the read, so an auto-save tick during DoEvents writes the old text
+				// to the old path and not over the file being read.
+				filePath = openFileDialog1.FileName.ToString();
 
 				//将窗口改名为文件名+信息
 				this.Text = "记事本 - " + openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf('\\') + 1);
@@ -136,6 +138,10 @@ namespace DotNetNotePad
 
 				//文本未更改
 				IsTextChanged = false;
+
+				//记录文件路径并改名
+				filePath = saveFileDialog1.FileName;
+				this.Text = "记事本 - " + saveFileDialog1.FileName.Substring(saveFileDialog1.FileName.LastIndexOf('\\') + 1);
 			}
 		}
 
@@ -361,7 +367,7 @@ namespace DotNetNotePad
 			}
 
 			//黏贴
-			if (Clipboard.GetText() != null)
+			if (Clipboard.ContainsText())
 			{
 				粘贴PToolStripMenuItem.Enabled = true;
 			}

@@ -17,7 +17,8 @@ namespace DotNetNotePad
 		private void btnReplace_Click(object sender, EventArgs e)
 		{
 			int index = tb.Text.IndexOf(txtFind.Text, Math.Min(frmFindText.startIndex, tb.Text.Length), StringComparison.Ordinal);
-			if (index >= 0)
+			// An empty search text "matches" at the start index and would insert the replacement.
+			if (index >= 0 && txtFind.Text != "")
 			{
 				//经由文本框替换, 使文本标记为已更改
 				tb.Select(index, txtFind.Text.Length);

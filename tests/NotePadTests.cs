@@ -88,6 +88,13 @@ namespace DotNetNotePad.Tests
 			UI.Click(form, "另存为AToolStripMenuItem");
 			Assert.Equal("另存的文本", File.ReadAllText(path, Encoding.Default));
 			Assert.False(form.IsTextChanged);
+
+			//之后的保存写入同一文件
+			Assert.Equal(path, form.filePath);
+			Assert.Equal("记事本 - " + path, form.Text);
+			form.txtTextBox.Text = "再次保存";
+			UI.Click(form, "保存SToolStripMenuItem");
+			Assert.Equal("再次保存", File.ReadAllText(path, Encoding.Default));
 			UI.Close(form);
 		}
 
@@ -176,8 +183,13 @@ namespace DotNetNotePad.Tests
 			UI.Click(form, "替换RToolStripMenuItem");
 			frmReplace replace = Application.OpenForms.OfType<frmReplace>().Single();
 			TextBox[] fields = UI.All<TextBox>(replace).OrderBy(t => t.TabIndex).ToArray();
-			fields[0].Text = "a";
 			fields[1].Text = "x";
+			//查找内容为空时不插入替换文本
+			Func<bool> notFound = UI.Message("记事本", DialogResult.OK);
+			UI.Button(replace, "替换").PerformClick();
+			Assert.True(notFound());
+			Assert.Equal("a-b-a", form.txtTextBox.Text);
+			fields[0].Text = "a";
 
 			UI.Button(replace, "替换").PerformClick();
 			Assert.Equal("x-b-a", form.txtTextBox.Text);
