@@ -104,7 +104,7 @@ namespace DotNetNotePad
 				txtTextBox.Text = sr.ReadToEnd();
 				// Set only after the read, so an auto-save tick during DoEvents writes the old text
 				// to the old path and not over the file being read.
-				filePath = openFileDialog1.FileName.ToString();
+				filePath = openFileDialog1.FileName;
 
 				//将窗口改名为文件名+信息
 				this.Text = "记事本 - " + openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf('\\') + 1);
@@ -503,7 +503,7 @@ namespace DotNetNotePad
 				sw.WriteLine(this.Location.Y.ToString());
 				sw.WriteLine(this.Size.Width.ToString());
 				sw.WriteLine(this.Size.Height.ToString());
-				sw.WriteLine(this.txtTextBox.Font.Name.ToString());
+				sw.WriteLine(this.txtTextBox.Font.Name);
 				// Written and parsed with the current culture, so the decimal separator must match
 				// between save and load.
 				sw.WriteLine(this.txtTextBox.Font.Size.ToString());
@@ -620,7 +620,7 @@ namespace DotNetNotePad
 			{
 				//打开文件读取
 				StreamReader sr = new StreamReader(path, System.Text.Encoding.Default);
-				filePath = path.ToString();
+				filePath = path;
 				this.Text = "记事本 - " + path.Substring(path.LastIndexOf('\\') + 1) + "[读取中]";
 
 				// Same sequence as opening from the dialog, run after the form is shown so the
