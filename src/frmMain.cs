@@ -62,11 +62,11 @@ namespace DotNetNotePad
 				FileStream fs = new FileStream(filePath, FileMode.Create);
 				// Encoding.Default is the system ANSI code page. Reads use the same encoding, so
 				// text round-trips on the same machine.
-				StreamWriter sr = new StreamWriter(fs, System.Text.Encoding.Default);
-				sr.Write(this.txtTextBox.Text);
+				StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.Default);
+				sw.Write(this.txtTextBox.Text);
 
 				//释放缓存，关闭流
-				sr.Close();
+				sw.Close();
 				fs.Close();
 
 				IsTextChanged = false;
@@ -129,11 +129,11 @@ namespace DotNetNotePad
 			{
 				//将文件写入saveFileDialog1目标文件(filename)
 				FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create);
-				StreamWriter sr = new StreamWriter(fs, System.Text.Encoding.Default);
-				sr.Write(this.txtTextBox.Text);
+				StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.Default);
+				sw.Write(this.txtTextBox.Text);
 
 				//释放缓存，关闭流
-				sr.Close();
+				sw.Close();
 				fs.Close();
 
 				//文本未更改
@@ -251,11 +251,11 @@ namespace DotNetNotePad
 		//字体颜色
 		private void 背景色BToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ColorDialog fFontDialog = new ColorDialog();
-			fFontDialog.Color = txtTextBox.ForeColor;
-			if (fFontDialog.ShowDialog() == DialogResult.OK)
+			ColorDialog foreColor = new ColorDialog();
+			foreColor.Color = txtTextBox.ForeColor;
+			if (foreColor.ShowDialog() == DialogResult.OK)
 			{
-				this.txtTextBox.ForeColor = fFontDialog.Color;
+				this.txtTextBox.ForeColor = foreColor.Color;
 			}
 		}
 
@@ -465,9 +465,9 @@ namespace DotNetNotePad
 			if (filePath != null)
 			{
 				FileStream fs = new FileStream(filePath, FileMode.Create);
-				StreamWriter sr = new StreamWriter(fs, System.Text.Encoding.Default);
-				sr.Write(this.txtTextBox.Text);
-				sr.Close();
+				StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.Default);
+				sw.Write(this.txtTextBox.Text);
+				sw.Close();
 				fs.Close();
 
 				toolStripStatusLabel6.Text = string.Format("[自动储存: {0}]", DateTime.Now.ToString("HH:mm:ss"));
