@@ -40,7 +40,7 @@ namespace DotNetNotePad
 			this.替换RToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.转到GToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
-			this.常用ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.全选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.工具TToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.自动储存AToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.储存间隔ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,7 +65,7 @@ namespace DotNetNotePad
 			this.自动换行WToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
 			this.字体FToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.背景色BToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.字体颜色CToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.背景色BToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripSeparator();
 			this.保存设置SToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -177,7 +177,7 @@ namespace DotNetNotePad
 			this.替换RToolStripMenuItem,
 			this.转到GToolStripMenuItem,
 			this.toolStripMenuItem4,
-			this.常用ToolStripMenuItem});
+			this.全选ToolStripMenuItem});
 			this.编辑ToolStripMenuItem.Name = "编辑ToolStripMenuItem";
 			this.编辑ToolStripMenuItem.Size = new System.Drawing.Size(59, 21);
 			this.编辑ToolStripMenuItem.Text = "编辑(&E)";
@@ -268,13 +268,13 @@ namespace DotNetNotePad
 			this.toolStripMenuItem4.Name = "toolStripMenuItem4";
 			this.toolStripMenuItem4.Size = new System.Drawing.Size(160, 6);
 			// 
-			// 常用ToolStripMenuItem
+			// 全选ToolStripMenuItem
 			// 
-			this.常用ToolStripMenuItem.Name = "常用ToolStripMenuItem";
-			this.常用ToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A;
-			this.常用ToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-			this.常用ToolStripMenuItem.Text = "全选";
-			this.常用ToolStripMenuItem.Click += new System.EventHandler(this.常用ToolStripMenuItem_Click);
+			this.全选ToolStripMenuItem.Name = "全选ToolStripMenuItem";
+			this.全选ToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A;
+			this.全选ToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+			this.全选ToolStripMenuItem.Text = "全选";
+			this.全选ToolStripMenuItem.Click += new System.EventHandler(this.全选ToolStripMenuItem_Click);
 			// 
 			// 工具TToolStripMenuItem
 			// 
@@ -450,7 +450,7 @@ namespace DotNetNotePad
 			this.自动换行WToolStripMenuItem,
 			this.toolStripMenuItem5,
 			this.字体FToolStripMenuItem,
-			this.背景色BToolStripMenuItem,
+			this.字体颜色CToolStripMenuItem,
 			this.背景色BToolStripMenuItem1,
 			this.toolStripMenuItem7,
 			this.保存设置SToolStripMenuItem});
@@ -480,12 +480,12 @@ namespace DotNetNotePad
 			this.字体FToolStripMenuItem.Text = "字体(&F)";
 			this.字体FToolStripMenuItem.Click += new System.EventHandler(this.字体FToolStripMenuItem_Click);
 			// 
-			// 背景色BToolStripMenuItem
+			// 字体颜色CToolStripMenuItem
 			// 
-			this.背景色BToolStripMenuItem.Name = "背景色BToolStripMenuItem";
-			this.背景色BToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
-			this.背景色BToolStripMenuItem.Text = "字体颜色(&C)";
-			this.背景色BToolStripMenuItem.Click += new System.EventHandler(this.背景色BToolStripMenuItem_Click);
+			this.字体颜色CToolStripMenuItem.Name = "字体颜色CToolStripMenuItem";
+			this.字体颜色CToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
+			this.字体颜色CToolStripMenuItem.Text = "字体颜色(&C)";
+			this.字体颜色CToolStripMenuItem.Click += new System.EventHandler(this.字体颜色CToolStripMenuItem_Click);
 			// 
 			// 背景色BToolStripMenuItem1
 			// 
@@ -690,11 +690,11 @@ namespace DotNetNotePad
 		private System.Windows.Forms.ToolStripMenuItem 替换RToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 转到GToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
-		private System.Windows.Forms.ToolStripMenuItem 常用ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 全选ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 自动换行WToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
 		private System.Windows.Forms.ToolStripMenuItem 字体FToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem 背景色BToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem 字体颜色CToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 背景色BToolStripMenuItem1;
 		private System.Windows.Forms.ToolStripMenuItem 状态栏SToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 查看帮助ToolStripMenuItem;

@@ -183,7 +183,7 @@ namespace DotNetNotePad
 
 		//全选字符
 
-		private void 常用ToolStripMenuItem_Click(object sender, EventArgs e)
+		private void 全选ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			txtTextBox.SelectAll();
 		}
@@ -249,7 +249,7 @@ namespace DotNetNotePad
 		}
 
 		//字体颜色
-		private void 背景色BToolStripMenuItem_Click(object sender, EventArgs e)
+		private void 字体颜色CToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			ColorDialog foreColor = new ColorDialog();
 			foreColor.Color = txtTextBox.ForeColor;

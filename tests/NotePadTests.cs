@@ -132,7 +132,7 @@ namespace DotNetNotePad.Tests
 			UI.Click(form, "撤销ZToolStripMenuItem");
 			Assert.Equal("hello world", form.txtTextBox.Text);
 
-			UI.Click(form, "常用ToolStripMenuItem");
+			UI.Click(form, "全选ToolStripMenuItem");
 			UI.Raise(menu, "OnMouseEnter", EventArgs.Empty);
 			UI.Click(form, "复制CToolStripMenuItem");
 			UI.Click(form, "删除LToolStripMenuItem");
